@@ -1,0 +1,4 @@
+namespace Invector.ItemManager {
+  public class vItemSlot {
+  }
+}
